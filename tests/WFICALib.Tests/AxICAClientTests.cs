@@ -1,0 +1,68 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AxWFICALib;
+using StandIn;
+using Xunit;
+
+namespace WFICALib.Tests
+{
+	public class AxICAClientTests : IDisposable
+	{
+		private readonly StandInControl control = new StandInControl();
+		private readonly AxICAClient client = new AxICAClient();
+
+		// AxHost's part, which Mono does not do: the control where GetOcx() finds it, then CreateSink.
+		private static void Call(AxHost host, string method)
+		{
+			typeof(AxHost).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(host, null);
+		}
+
+		// As AxHost does before the control goes; a point left to Mono's finalizer crashes the test host.
+		public void Dispose()
+		{
+			Call(client, "DetachSink");
+		}
+
+		[Fact]
+		public void EveryEventReachesItsHandlersUntilRemovedOrDetached()
+		{
+			typeof(AxHost).GetField("instance", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(client, control);
+			Call(client, "CreateSink");
+			Assert.Equal(30, control.SinkCount);
+
+			EventInfo[] all = typeof(AxICAClient).GetEvents().Where(e => e.DeclaringType == typeof(AxICAClient)).ToArray();
+			Recorder recorder = new Recorder();
+			foreach (EventInfo info in all)
+			{
+				info.AddEventHandler(client, recorder.Handler(info.EventHandlerType, info.Name));
+			}
+			Assert.Equal(30, all.Length);
+			foreach (EventInfo info in all)
+			{
+				recorder.Calls.Clear();
+				control.Raise(info.Name, Recorder.ValuesFor(info.Name));
+
+				var call = Assert.Single(recorder.Calls);
+				Assert.Equal(info.Name, call.Key);
+				object[] expected = info.EventHandlerType == typeof(EventHandler) ? new object[] { client, EventArgs.Empty } : Recorder.ValuesFor(info.Name);
+				Assert.Equal(expected, call.Value);
+			}
+
+			int removed = 0;
+			EventHandler onConnecting = (sender, e) => removed++;
+			_IICAClientEvents_OnWindowSizedEventHandler onSized = (wndType, width, height) => removed++;
+			client.OnConnecting += onConnecting;
+			client.OnWindowSized += onSized;
+			client.OnConnecting -= onConnecting;
+			client.OnWindowSized -= onSized;
+			control.Raise("OnConnecting");
+			control.Raise("OnWindowSized", 1, 2, 3);
+			Assert.Equal(0, removed);
+
+			Call(client, "DetachSink");
+			Assert.Equal(0, control.SinkCount);
+		}
+	}
+}
