@@ -33,22 +33,10 @@ namespace WFICALib.Tests
 			Assert.Equal(30, control.SinkCount);
 
 			EventInfo[] all = typeof(AxICAClient).GetEvents().Where(e => e.DeclaringType == typeof(AxICAClient)).ToArray();
-			Recorder recorder = new Recorder();
-			foreach (EventInfo info in all)
-			{
-				info.AddEventHandler(client, recorder.Handler(info.EventHandlerType, info.Name));
-			}
 			Assert.Equal(30, all.Length);
-			foreach (EventInfo info in all)
-			{
-				recorder.Calls.Clear();
-				control.Raise(info.Name, Recorder.ValuesFor(info.Name));
-
-				var call = Assert.Single(recorder.Calls);
-				Assert.Equal(info.Name, call.Key);
-				object[] expected = info.EventHandlerType == typeof(EventHandler) ? new object[] { client, EventArgs.Empty } : Recorder.ValuesFor(info.Name);
-				Assert.Equal(expected, call.Value);
-			}
+			Recorder.CheckEachEvent(control, client, all, info => info.EventHandlerType == typeof(EventHandler)
+				? new object[] { client, EventArgs.Empty }
+				: Recorder.ValuesFor(info.Name));
 
 			int removed = 0;
 			EventHandler onConnecting = (sender, e) => removed++;

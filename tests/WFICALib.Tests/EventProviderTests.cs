@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
@@ -35,23 +34,10 @@ namespace WFICALib.Tests
 		{
 			_IICAClientEvents_Event events = Events(control);
 			EventInfo[] all = typeof(_IICAClientEvents_Event).GetEvents();
-			Recorder recorder = new Recorder();
-			foreach (EventInfo info in all)
-			{
-				info.AddEventHandler(events, recorder.Handler(info.EventHandlerType, info.Name));
-			}
 			Assert.Equal(44, all.Length);
+
+			Recorder.CheckEachEvent(control, events, all, info => Recorder.ValuesFor(info.Name));
 			Assert.Equal(44, control.SinkCount);
-
-			foreach (EventInfo info in all)
-			{
-				recorder.Calls.Clear();
-				control.Raise(info.Name, Recorder.ValuesFor(info.Name));
-
-				var call = Assert.Single(recorder.Calls);
-				Assert.Equal(info.Name, call.Key);
-				Assert.Equal(Recorder.ValuesFor(info.Name), call.Value);
-			}
 		}
 
 		[Fact]

@@ -2,17 +2,46 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
+using System.Reflection;
+using StandIn;
 using WFICALib;
+using Xunit;
 
 namespace WFICALib.Tests
 {
-	// Makes a handler of any delegate type that records its event's name and values, and the
-	// values to raise each event of the control with.
+	// Records what handlers of any delegate type receive, and checks events one by one.
 	internal sealed class Recorder
 	{
-		public readonly List<KeyValuePair<string, object[]>> Calls = new List<KeyValuePair<string, object[]>>();
+		private readonly List<KeyValuePair<string, object[]>> calls = new List<KeyValuePair<string, object[]>>();
 
-		public Delegate Handler(Type delegateType, string eventName)
+		// Adds a recording handler to each event on target, then has the control raise each event in
+		// turn: only that event's handler runs, and it gets what expected gives for it.
+		public static void CheckEachEvent(StandInControl control, object target, EventInfo[] events, Func<EventInfo, object[]> expected)
+		{
+			Recorder recorder = new Recorder();
+			foreach (EventInfo info in events)
+			{
+				info.AddEventHandler(target, recorder.Handler(info.EventHandlerType, info.Name));
+			}
+			foreach (EventInfo info in events)
+			{
+				recorder.calls.Clear();
+				control.Raise(info.Name, ValuesFor(info.Name));
+
+				var call = Assert.Single(recorder.calls);
+				Assert.Equal(info.Name, call.Key);
+				Assert.Equal(expected(info), call.Value);
+			}
+		}
+
+		public static object[] ValuesFor(string eventName)
+		{
+			return typeof(_IICAClientEvents).GetMethod(eventName).GetParameters()
+				.Select(p => p.ParameterType == typeof(string) ? (object)(eventName + p.Position) : 10 + p.Position)
+				.ToArray();
+		}
+
+		private Delegate Handler(Type delegateType, string eventName)
 		{
 			ParameterExpression[] parameters = delegateType.GetMethod("Invoke").GetParameters()
 				.Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
@@ -23,14 +52,7 @@ namespace WFICALib.Tests
 
 		public void Record(string eventName, object[] values)
 		{
-			Calls.Add(new KeyValuePair<string, object[]>(eventName, values));
-		}
-
-		public static object[] ValuesFor(string eventName)
-		{
-			return typeof(_IICAClientEvents).GetMethod(eventName).GetParameters()
-				.Select(p => p.ParameterType == typeof(string) ? (object)(eventName + p.Position) : 10 + p.Position)
-				.ToArray();
+			calls.Add(new KeyValuePair<string, object[]>(eventName, values));
 		}
 	}
 }
