@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using WFICALib;
@@ -48,9 +49,10 @@ namespace StandIn
 
 		public void Raise(string eventName, params object[] values)
 		{
+			MethodInfo method = typeof(_IICAClientEvents).GetMethod(eventName);
 			foreach (_IICAClientEvents sink in point.Sinks.Values.ToList())
 			{
-				typeof(_IICAClientEvents).GetMethod(eventName).Invoke(sink, values);
+				method.Invoke(sink, values);
 			}
 		}
 
