@@ -13,7 +13,6 @@ namespace WFICALib.Tests
 		private readonly StandInControl control = new StandInControl();
 		private readonly AxICAClient client = new AxICAClient();
 
-		// AxHost's part, which Mono does not do: the control where GetOcx() finds it, then CreateSink.
 		private static void Call(AxHost host, string method)
 		{
 			typeof(AxHost).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(host, null);
@@ -28,6 +27,7 @@ namespace WFICALib.Tests
 		[Fact]
 		public void EveryEventReachesItsHandlersUntilRemovedOrDetached()
 		{
+			// AxHost's part, which Mono does not do: the control where GetOcx() finds it, then CreateSink.
 			typeof(AxHost).GetField("instance", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(client, control);
 			Call(client, "CreateSink");
 			Assert.Equal(30, control.SinkCount);
