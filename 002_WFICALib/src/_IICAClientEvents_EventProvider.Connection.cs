@@ -17,9 +17,9 @@ namespace WFICALib
         /// <summary>
         /// Dispose's teardown. Under the same lock as add and remove, it unadvises every sink still
         /// listed and releases the connection point, leaving both fields null as after the last
-        /// removal. C# cannot call a destructor, so this is a plain method (warning CS0465).
+        /// removal.
         /// </summary>
-        private void Finalize()
+        private void Teardown()
         {
             int i;
             _IICAClientEvents_SinkHelper tmp;

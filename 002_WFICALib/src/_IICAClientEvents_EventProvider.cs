@@ -3715,9 +3715,8 @@ namespace WFICALib
         /// </summary>
         public void Dispose()
         {
-            // This runs Finalize directly, then tells the GC to skip the finalizer, so the same
-            // teardown is not repeated later on the finalizer thread.
-            this.Finalize();
+            // This runs the teardown directly, then tells the GC not to finalize this instance.
+            this.Teardown();
             System.GC.SuppressFinalize(this);
         }
     }
