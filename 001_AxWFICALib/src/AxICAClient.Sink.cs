@@ -5,65 +5,65 @@ namespace AxWFICALib
 {
 	public partial class AxICAClient
 	{
-		private EventHandler m;
+		private EventHandler onInitializing;
 
-		private EventHandler n;
+		private EventHandler onConnecting;
 
-		private EventHandler o;
+		private EventHandler onInitialProp;
 
-		private EventHandler p;
+		private EventHandler onDisconnectFailed;
 
-		private EventHandler q;
+		private EventHandler onLogoffFailed;
 
-		private _IICAClientEvents_OnChannelDataReceivedEventHandler r;
+		private _IICAClientEvents_OnChannelDataReceivedEventHandler onChannelDataReceived;
 
-		private _IICAClientEvents_OnWindowSizedEventHandler s;
+		private _IICAClientEvents_OnWindowSizedEventHandler onWindowSized;
 
-		private _IICAClientEvents_OnWindowMovedEventHandler t;
+		private _IICAClientEvents_OnWindowMovedEventHandler onWindowMoved;
 
-		private _IICAClientEvents_OnWindowCreatedEventHandler u;
+		private _IICAClientEvents_OnWindowCreatedEventHandler onWindowCreated;
 
-		private _IICAClientEvents_OnWindowDestroyedEventHandler v;
+		private _IICAClientEvents_OnWindowDestroyedEventHandler onWindowDestroyed;
 
-		private EventHandler w;
+		private EventHandler onWindowDocked;
 
-		private EventHandler x;
+		private EventHandler onWindowUndocked;
 
-		private EventHandler y;
+		private EventHandler onWindowMinimized;
 
-		private EventHandler z;
+		private EventHandler onWindowMaximized;
 
-		private EventHandler aa;
+		private EventHandler onWindowRestored;
 
-		private EventHandler ab;
+		private EventHandler onWindowFullscreened;
 
-		private _IICAClientEvents_OnWindowHiddenEventHandler ac;
+		private _IICAClientEvents_OnWindowHiddenEventHandler onWindowHidden;
 
-		private _IICAClientEvents_OnWindowDisplayedEventHandler ad;
+		private _IICAClientEvents_OnWindowDisplayedEventHandler onWindowDisplayed;
 
-		private EventHandler ae;
+		private EventHandler onWindowCloseRequest;
 
-		private _IICAClientEvents_OnDisconnectSessionsEventHandler af;
+		private _IICAClientEvents_OnDisconnectSessionsEventHandler onDisconnectSessions;
 
-		private _IICAClientEvents_OnDisconnectSessionsFailedEventHandler ag;
+		private _IICAClientEvents_OnDisconnectSessionsFailedEventHandler onDisconnectSessionsFailed;
 
-		private _IICAClientEvents_OnLogoffSessionsEventHandler ah;
+		private _IICAClientEvents_OnLogoffSessionsEventHandler onLogoffSessions;
 
-		private _IICAClientEvents_OnLogoffSessionsFailedEventHandler ai;
+		private _IICAClientEvents_OnLogoffSessionsFailedEventHandler onLogoffSessionsFailed;
 
-		private _IICAClientEvents_OnSessionSwitchEventHandler aj;
+		private _IICAClientEvents_OnSessionSwitchEventHandler onSessionSwitch;
 
-		private _IICAClientEvents_OnSessionEventPendingEventHandler ak;
+		private _IICAClientEvents_OnSessionEventPendingEventHandler onSessionEventPending;
 
-		private _IICAClientEvents_OnSessionAttachEventHandler al;
+		private _IICAClientEvents_OnSessionAttachEventHandler onSessionAttach;
 
-		private _IICAClientEvents_OnSessionDetachEventHandler am;
+		private _IICAClientEvents_OnSessionDetachEventHandler onSessionDetach;
 
-		private EventHandler an;
+		private EventHandler onCGPWarn;
 
-		private EventHandler ao;
+		private EventHandler onCGPUnwarn;
 
-		private EventHandler ap;
+		private EventHandler onCGPDisconnect;
 
 		private _IICAClientEvents_EventProvider eventProvider;
 
@@ -79,36 +79,36 @@ namespace AxWFICALib
 		protected override void CreateSink()
 		{
 			eventProvider = new _IICAClientEvents_EventProvider(GetOcx());
-			eventProvider.add_OnInitializing(() => m?.Invoke(this, EventArgs.Empty));
-			eventProvider.add_OnConnecting(() => n?.Invoke(this, EventArgs.Empty));
-			eventProvider.add_OnInitialProp(() => o?.Invoke(this, EventArgs.Empty));
-			eventProvider.add_OnDisconnectFailed(() => p?.Invoke(this, EventArgs.Empty));
-			eventProvider.add_OnLogoffFailed(() => q?.Invoke(this, EventArgs.Empty));
-			eventProvider.add_OnChannelDataReceived((channelName) => r?.Invoke(channelName));
-			eventProvider.add_OnWindowSized((wndType, width, height) => s?.Invoke(wndType, width, height));
-			eventProvider.add_OnWindowMoved((wndType, xPos, yPos) => t?.Invoke(wndType, xPos, yPos));
-			eventProvider.add_OnWindowCreated((wndType, xPos, yPos, width, height) => u?.Invoke(wndType, xPos, yPos, width, height));
-			eventProvider.add_OnWindowDestroyed((wndType) => v?.Invoke(wndType));
-			eventProvider.add_OnWindowDocked(() => w?.Invoke(this, EventArgs.Empty));
-			eventProvider.add_OnWindowUndocked(() => x?.Invoke(this, EventArgs.Empty));
-			eventProvider.add_OnWindowMinimized(() => y?.Invoke(this, EventArgs.Empty));
-			eventProvider.add_OnWindowMaximized(() => z?.Invoke(this, EventArgs.Empty));
-			eventProvider.add_OnWindowRestored(() => aa?.Invoke(this, EventArgs.Empty));
-			eventProvider.add_OnWindowFullscreened(() => ab?.Invoke(this, EventArgs.Empty));
-			eventProvider.add_OnWindowHidden((wndType) => ac?.Invoke(wndType));
-			eventProvider.add_OnWindowDisplayed((wndType) => ad?.Invoke(wndType));
-			eventProvider.add_OnWindowCloseRequest(() => ae?.Invoke(this, EventArgs.Empty));
-			eventProvider.add_OnDisconnectSessions((hCommand) => af?.Invoke(hCommand));
-			eventProvider.add_OnDisconnectSessionsFailed((hCommand) => ag?.Invoke(hCommand));
-			eventProvider.add_OnLogoffSessions((hCommand) => ah?.Invoke(hCommand));
-			eventProvider.add_OnLogoffSessionsFailed((hCommand) => ai?.Invoke(hCommand));
-			eventProvider.add_OnSessionSwitch((hOldSession, hNewSession) => aj?.Invoke(hOldSession, hNewSession));
-			eventProvider.add_OnSessionEventPending((hSession, eventNum) => ak?.Invoke(hSession, eventNum));
-			eventProvider.add_OnSessionAttach((hSession) => al?.Invoke(hSession));
-			eventProvider.add_OnSessionDetach((hSession) => am?.Invoke(hSession));
-			eventProvider.add_OnCGPWarn(() => an?.Invoke(this, EventArgs.Empty));
-			eventProvider.add_OnCGPUnwarn(() => ao?.Invoke(this, EventArgs.Empty));
-			eventProvider.add_OnCGPDisconnect(() => ap?.Invoke(this, EventArgs.Empty));
+			eventProvider.add_OnInitializing(() => onInitializing?.Invoke(this, EventArgs.Empty));
+			eventProvider.add_OnConnecting(() => onConnecting?.Invoke(this, EventArgs.Empty));
+			eventProvider.add_OnInitialProp(() => onInitialProp?.Invoke(this, EventArgs.Empty));
+			eventProvider.add_OnDisconnectFailed(() => onDisconnectFailed?.Invoke(this, EventArgs.Empty));
+			eventProvider.add_OnLogoffFailed(() => onLogoffFailed?.Invoke(this, EventArgs.Empty));
+			eventProvider.add_OnChannelDataReceived((channelName) => onChannelDataReceived?.Invoke(channelName));
+			eventProvider.add_OnWindowSized((wndType, width, height) => onWindowSized?.Invoke(wndType, width, height));
+			eventProvider.add_OnWindowMoved((wndType, xPos, yPos) => onWindowMoved?.Invoke(wndType, xPos, yPos));
+			eventProvider.add_OnWindowCreated((wndType, xPos, yPos, width, height) => onWindowCreated?.Invoke(wndType, xPos, yPos, width, height));
+			eventProvider.add_OnWindowDestroyed((wndType) => onWindowDestroyed?.Invoke(wndType));
+			eventProvider.add_OnWindowDocked(() => onWindowDocked?.Invoke(this, EventArgs.Empty));
+			eventProvider.add_OnWindowUndocked(() => onWindowUndocked?.Invoke(this, EventArgs.Empty));
+			eventProvider.add_OnWindowMinimized(() => onWindowMinimized?.Invoke(this, EventArgs.Empty));
+			eventProvider.add_OnWindowMaximized(() => onWindowMaximized?.Invoke(this, EventArgs.Empty));
+			eventProvider.add_OnWindowRestored(() => onWindowRestored?.Invoke(this, EventArgs.Empty));
+			eventProvider.add_OnWindowFullscreened(() => onWindowFullscreened?.Invoke(this, EventArgs.Empty));
+			eventProvider.add_OnWindowHidden((wndType) => onWindowHidden?.Invoke(wndType));
+			eventProvider.add_OnWindowDisplayed((wndType) => onWindowDisplayed?.Invoke(wndType));
+			eventProvider.add_OnWindowCloseRequest(() => onWindowCloseRequest?.Invoke(this, EventArgs.Empty));
+			eventProvider.add_OnDisconnectSessions((hCommand) => onDisconnectSessions?.Invoke(hCommand));
+			eventProvider.add_OnDisconnectSessionsFailed((hCommand) => onDisconnectSessionsFailed?.Invoke(hCommand));
+			eventProvider.add_OnLogoffSessions((hCommand) => onLogoffSessions?.Invoke(hCommand));
+			eventProvider.add_OnLogoffSessionsFailed((hCommand) => onLogoffSessionsFailed?.Invoke(hCommand));
+			eventProvider.add_OnSessionSwitch((hOldSession, hNewSession) => onSessionSwitch?.Invoke(hOldSession, hNewSession));
+			eventProvider.add_OnSessionEventPending((hSession, eventNum) => onSessionEventPending?.Invoke(hSession, eventNum));
+			eventProvider.add_OnSessionAttach((hSession) => onSessionAttach?.Invoke(hSession));
+			eventProvider.add_OnSessionDetach((hSession) => onSessionDetach?.Invoke(hSession));
+			eventProvider.add_OnCGPWarn(() => onCGPWarn?.Invoke(this, EventArgs.Empty));
+			eventProvider.add_OnCGPUnwarn(() => onCGPUnwarn?.Invoke(this, EventArgs.Empty));
+			eventProvider.add_OnCGPDisconnect(() => onCGPDisconnect?.Invoke(this, EventArgs.Empty));
 		}
 
 		/// <summary>

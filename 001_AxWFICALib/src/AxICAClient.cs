@@ -11,25 +11,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				EventHandler handler = m;
+				EventHandler handler = onInitializing;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref m, updated, expected);
+					handler = Interlocked.CompareExchange(ref onInitializing, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				EventHandler handler = m;
+				EventHandler handler = onInitializing;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref m, updated, expected);
+					handler = Interlocked.CompareExchange(ref onInitializing, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -39,25 +39,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				EventHandler handler = n;
+				EventHandler handler = onConnecting;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref n, updated, expected);
+					handler = Interlocked.CompareExchange(ref onConnecting, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				EventHandler handler = n;
+				EventHandler handler = onConnecting;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref n, updated, expected);
+					handler = Interlocked.CompareExchange(ref onConnecting, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -67,25 +67,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				EventHandler handler = o;
+				EventHandler handler = onInitialProp;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref o, updated, expected);
+					handler = Interlocked.CompareExchange(ref onInitialProp, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				EventHandler handler = o;
+				EventHandler handler = onInitialProp;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref o, updated, expected);
+					handler = Interlocked.CompareExchange(ref onInitialProp, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -95,25 +95,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				EventHandler handler = p;
+				EventHandler handler = onDisconnectFailed;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref p, updated, expected);
+					handler = Interlocked.CompareExchange(ref onDisconnectFailed, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				EventHandler handler = p;
+				EventHandler handler = onDisconnectFailed;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref p, updated, expected);
+					handler = Interlocked.CompareExchange(ref onDisconnectFailed, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -123,25 +123,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				EventHandler handler = q;
+				EventHandler handler = onLogoffFailed;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref q, updated, expected);
+					handler = Interlocked.CompareExchange(ref onLogoffFailed, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				EventHandler handler = q;
+				EventHandler handler = onLogoffFailed;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref q, updated, expected);
+					handler = Interlocked.CompareExchange(ref onLogoffFailed, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -151,25 +151,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				_IICAClientEvents_OnChannelDataReceivedEventHandler handler = r;
+				_IICAClientEvents_OnChannelDataReceivedEventHandler handler = onChannelDataReceived;
 				_IICAClientEvents_OnChannelDataReceivedEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnChannelDataReceivedEventHandler updated = (_IICAClientEvents_OnChannelDataReceivedEventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref r, updated, expected);
+					handler = Interlocked.CompareExchange(ref onChannelDataReceived, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				_IICAClientEvents_OnChannelDataReceivedEventHandler handler = r;
+				_IICAClientEvents_OnChannelDataReceivedEventHandler handler = onChannelDataReceived;
 				_IICAClientEvents_OnChannelDataReceivedEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnChannelDataReceivedEventHandler updated = (_IICAClientEvents_OnChannelDataReceivedEventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref r, updated, expected);
+					handler = Interlocked.CompareExchange(ref onChannelDataReceived, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -179,25 +179,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				_IICAClientEvents_OnWindowSizedEventHandler handler = s;
+				_IICAClientEvents_OnWindowSizedEventHandler handler = onWindowSized;
 				_IICAClientEvents_OnWindowSizedEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnWindowSizedEventHandler updated = (_IICAClientEvents_OnWindowSizedEventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref s, updated, expected);
+					handler = Interlocked.CompareExchange(ref onWindowSized, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				_IICAClientEvents_OnWindowSizedEventHandler handler = s;
+				_IICAClientEvents_OnWindowSizedEventHandler handler = onWindowSized;
 				_IICAClientEvents_OnWindowSizedEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnWindowSizedEventHandler updated = (_IICAClientEvents_OnWindowSizedEventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref s, updated, expected);
+					handler = Interlocked.CompareExchange(ref onWindowSized, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -207,25 +207,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				_IICAClientEvents_OnWindowMovedEventHandler handler = t;
+				_IICAClientEvents_OnWindowMovedEventHandler handler = onWindowMoved;
 				_IICAClientEvents_OnWindowMovedEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnWindowMovedEventHandler updated = (_IICAClientEvents_OnWindowMovedEventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref t, updated, expected);
+					handler = Interlocked.CompareExchange(ref onWindowMoved, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				_IICAClientEvents_OnWindowMovedEventHandler handler = t;
+				_IICAClientEvents_OnWindowMovedEventHandler handler = onWindowMoved;
 				_IICAClientEvents_OnWindowMovedEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnWindowMovedEventHandler updated = (_IICAClientEvents_OnWindowMovedEventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref t, updated, expected);
+					handler = Interlocked.CompareExchange(ref onWindowMoved, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -235,25 +235,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				_IICAClientEvents_OnWindowCreatedEventHandler handler = u;
+				_IICAClientEvents_OnWindowCreatedEventHandler handler = onWindowCreated;
 				_IICAClientEvents_OnWindowCreatedEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnWindowCreatedEventHandler updated = (_IICAClientEvents_OnWindowCreatedEventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref u, updated, expected);
+					handler = Interlocked.CompareExchange(ref onWindowCreated, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				_IICAClientEvents_OnWindowCreatedEventHandler handler = u;
+				_IICAClientEvents_OnWindowCreatedEventHandler handler = onWindowCreated;
 				_IICAClientEvents_OnWindowCreatedEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnWindowCreatedEventHandler updated = (_IICAClientEvents_OnWindowCreatedEventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref u, updated, expected);
+					handler = Interlocked.CompareExchange(ref onWindowCreated, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -263,25 +263,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				_IICAClientEvents_OnWindowDestroyedEventHandler handler = v;
+				_IICAClientEvents_OnWindowDestroyedEventHandler handler = onWindowDestroyed;
 				_IICAClientEvents_OnWindowDestroyedEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnWindowDestroyedEventHandler updated = (_IICAClientEvents_OnWindowDestroyedEventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref v, updated, expected);
+					handler = Interlocked.CompareExchange(ref onWindowDestroyed, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				_IICAClientEvents_OnWindowDestroyedEventHandler handler = v;
+				_IICAClientEvents_OnWindowDestroyedEventHandler handler = onWindowDestroyed;
 				_IICAClientEvents_OnWindowDestroyedEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnWindowDestroyedEventHandler updated = (_IICAClientEvents_OnWindowDestroyedEventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref v, updated, expected);
+					handler = Interlocked.CompareExchange(ref onWindowDestroyed, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -291,25 +291,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				EventHandler handler = w;
+				EventHandler handler = onWindowDocked;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref w, updated, expected);
+					handler = Interlocked.CompareExchange(ref onWindowDocked, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				EventHandler handler = w;
+				EventHandler handler = onWindowDocked;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref w, updated, expected);
+					handler = Interlocked.CompareExchange(ref onWindowDocked, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -319,25 +319,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				EventHandler handler = x;
+				EventHandler handler = onWindowUndocked;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref x, updated, expected);
+					handler = Interlocked.CompareExchange(ref onWindowUndocked, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				EventHandler handler = x;
+				EventHandler handler = onWindowUndocked;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref x, updated, expected);
+					handler = Interlocked.CompareExchange(ref onWindowUndocked, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -347,25 +347,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				EventHandler handler = y;
+				EventHandler handler = onWindowMinimized;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref y, updated, expected);
+					handler = Interlocked.CompareExchange(ref onWindowMinimized, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				EventHandler handler = y;
+				EventHandler handler = onWindowMinimized;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref y, updated, expected);
+					handler = Interlocked.CompareExchange(ref onWindowMinimized, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -375,25 +375,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				EventHandler handler = z;
+				EventHandler handler = onWindowMaximized;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref z, updated, expected);
+					handler = Interlocked.CompareExchange(ref onWindowMaximized, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				EventHandler handler = z;
+				EventHandler handler = onWindowMaximized;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref z, updated, expected);
+					handler = Interlocked.CompareExchange(ref onWindowMaximized, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -403,25 +403,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				EventHandler handler = aa;
+				EventHandler handler = onWindowRestored;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref aa, updated, expected);
+					handler = Interlocked.CompareExchange(ref onWindowRestored, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				EventHandler handler = aa;
+				EventHandler handler = onWindowRestored;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref aa, updated, expected);
+					handler = Interlocked.CompareExchange(ref onWindowRestored, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -431,25 +431,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				EventHandler handler = ab;
+				EventHandler handler = onWindowFullscreened;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref ab, updated, expected);
+					handler = Interlocked.CompareExchange(ref onWindowFullscreened, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				EventHandler handler = ab;
+				EventHandler handler = onWindowFullscreened;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref ab, updated, expected);
+					handler = Interlocked.CompareExchange(ref onWindowFullscreened, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -459,25 +459,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				_IICAClientEvents_OnWindowHiddenEventHandler handler = ac;
+				_IICAClientEvents_OnWindowHiddenEventHandler handler = onWindowHidden;
 				_IICAClientEvents_OnWindowHiddenEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnWindowHiddenEventHandler updated = (_IICAClientEvents_OnWindowHiddenEventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref ac, updated, expected);
+					handler = Interlocked.CompareExchange(ref onWindowHidden, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				_IICAClientEvents_OnWindowHiddenEventHandler handler = ac;
+				_IICAClientEvents_OnWindowHiddenEventHandler handler = onWindowHidden;
 				_IICAClientEvents_OnWindowHiddenEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnWindowHiddenEventHandler updated = (_IICAClientEvents_OnWindowHiddenEventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref ac, updated, expected);
+					handler = Interlocked.CompareExchange(ref onWindowHidden, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -487,25 +487,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				_IICAClientEvents_OnWindowDisplayedEventHandler handler = ad;
+				_IICAClientEvents_OnWindowDisplayedEventHandler handler = onWindowDisplayed;
 				_IICAClientEvents_OnWindowDisplayedEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnWindowDisplayedEventHandler updated = (_IICAClientEvents_OnWindowDisplayedEventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref ad, updated, expected);
+					handler = Interlocked.CompareExchange(ref onWindowDisplayed, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				_IICAClientEvents_OnWindowDisplayedEventHandler handler = ad;
+				_IICAClientEvents_OnWindowDisplayedEventHandler handler = onWindowDisplayed;
 				_IICAClientEvents_OnWindowDisplayedEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnWindowDisplayedEventHandler updated = (_IICAClientEvents_OnWindowDisplayedEventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref ad, updated, expected);
+					handler = Interlocked.CompareExchange(ref onWindowDisplayed, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -515,25 +515,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				EventHandler handler = ae;
+				EventHandler handler = onWindowCloseRequest;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref ae, updated, expected);
+					handler = Interlocked.CompareExchange(ref onWindowCloseRequest, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				EventHandler handler = ae;
+				EventHandler handler = onWindowCloseRequest;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref ae, updated, expected);
+					handler = Interlocked.CompareExchange(ref onWindowCloseRequest, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -543,25 +543,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				_IICAClientEvents_OnDisconnectSessionsEventHandler handler = af;
+				_IICAClientEvents_OnDisconnectSessionsEventHandler handler = onDisconnectSessions;
 				_IICAClientEvents_OnDisconnectSessionsEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnDisconnectSessionsEventHandler updated = (_IICAClientEvents_OnDisconnectSessionsEventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref af, updated, expected);
+					handler = Interlocked.CompareExchange(ref onDisconnectSessions, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				_IICAClientEvents_OnDisconnectSessionsEventHandler handler = af;
+				_IICAClientEvents_OnDisconnectSessionsEventHandler handler = onDisconnectSessions;
 				_IICAClientEvents_OnDisconnectSessionsEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnDisconnectSessionsEventHandler updated = (_IICAClientEvents_OnDisconnectSessionsEventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref af, updated, expected);
+					handler = Interlocked.CompareExchange(ref onDisconnectSessions, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -571,25 +571,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				_IICAClientEvents_OnDisconnectSessionsFailedEventHandler handler = ag;
+				_IICAClientEvents_OnDisconnectSessionsFailedEventHandler handler = onDisconnectSessionsFailed;
 				_IICAClientEvents_OnDisconnectSessionsFailedEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnDisconnectSessionsFailedEventHandler updated = (_IICAClientEvents_OnDisconnectSessionsFailedEventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref ag, updated, expected);
+					handler = Interlocked.CompareExchange(ref onDisconnectSessionsFailed, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				_IICAClientEvents_OnDisconnectSessionsFailedEventHandler handler = ag;
+				_IICAClientEvents_OnDisconnectSessionsFailedEventHandler handler = onDisconnectSessionsFailed;
 				_IICAClientEvents_OnDisconnectSessionsFailedEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnDisconnectSessionsFailedEventHandler updated = (_IICAClientEvents_OnDisconnectSessionsFailedEventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref ag, updated, expected);
+					handler = Interlocked.CompareExchange(ref onDisconnectSessionsFailed, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -599,25 +599,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				_IICAClientEvents_OnLogoffSessionsEventHandler handler = ah;
+				_IICAClientEvents_OnLogoffSessionsEventHandler handler = onLogoffSessions;
 				_IICAClientEvents_OnLogoffSessionsEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnLogoffSessionsEventHandler updated = (_IICAClientEvents_OnLogoffSessionsEventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref ah, updated, expected);
+					handler = Interlocked.CompareExchange(ref onLogoffSessions, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				_IICAClientEvents_OnLogoffSessionsEventHandler handler = ah;
+				_IICAClientEvents_OnLogoffSessionsEventHandler handler = onLogoffSessions;
 				_IICAClientEvents_OnLogoffSessionsEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnLogoffSessionsEventHandler updated = (_IICAClientEvents_OnLogoffSessionsEventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref ah, updated, expected);
+					handler = Interlocked.CompareExchange(ref onLogoffSessions, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -627,25 +627,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				_IICAClientEvents_OnLogoffSessionsFailedEventHandler handler = ai;
+				_IICAClientEvents_OnLogoffSessionsFailedEventHandler handler = onLogoffSessionsFailed;
 				_IICAClientEvents_OnLogoffSessionsFailedEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnLogoffSessionsFailedEventHandler updated = (_IICAClientEvents_OnLogoffSessionsFailedEventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref ai, updated, expected);
+					handler = Interlocked.CompareExchange(ref onLogoffSessionsFailed, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				_IICAClientEvents_OnLogoffSessionsFailedEventHandler handler = ai;
+				_IICAClientEvents_OnLogoffSessionsFailedEventHandler handler = onLogoffSessionsFailed;
 				_IICAClientEvents_OnLogoffSessionsFailedEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnLogoffSessionsFailedEventHandler updated = (_IICAClientEvents_OnLogoffSessionsFailedEventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref ai, updated, expected);
+					handler = Interlocked.CompareExchange(ref onLogoffSessionsFailed, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -655,25 +655,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				_IICAClientEvents_OnSessionSwitchEventHandler handler = aj;
+				_IICAClientEvents_OnSessionSwitchEventHandler handler = onSessionSwitch;
 				_IICAClientEvents_OnSessionSwitchEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnSessionSwitchEventHandler updated = (_IICAClientEvents_OnSessionSwitchEventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref aj, updated, expected);
+					handler = Interlocked.CompareExchange(ref onSessionSwitch, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				_IICAClientEvents_OnSessionSwitchEventHandler handler = aj;
+				_IICAClientEvents_OnSessionSwitchEventHandler handler = onSessionSwitch;
 				_IICAClientEvents_OnSessionSwitchEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnSessionSwitchEventHandler updated = (_IICAClientEvents_OnSessionSwitchEventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref aj, updated, expected);
+					handler = Interlocked.CompareExchange(ref onSessionSwitch, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -683,25 +683,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				_IICAClientEvents_OnSessionEventPendingEventHandler handler = ak;
+				_IICAClientEvents_OnSessionEventPendingEventHandler handler = onSessionEventPending;
 				_IICAClientEvents_OnSessionEventPendingEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnSessionEventPendingEventHandler updated = (_IICAClientEvents_OnSessionEventPendingEventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref ak, updated, expected);
+					handler = Interlocked.CompareExchange(ref onSessionEventPending, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				_IICAClientEvents_OnSessionEventPendingEventHandler handler = ak;
+				_IICAClientEvents_OnSessionEventPendingEventHandler handler = onSessionEventPending;
 				_IICAClientEvents_OnSessionEventPendingEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnSessionEventPendingEventHandler updated = (_IICAClientEvents_OnSessionEventPendingEventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref ak, updated, expected);
+					handler = Interlocked.CompareExchange(ref onSessionEventPending, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -711,25 +711,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				_IICAClientEvents_OnSessionAttachEventHandler handler = al;
+				_IICAClientEvents_OnSessionAttachEventHandler handler = onSessionAttach;
 				_IICAClientEvents_OnSessionAttachEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnSessionAttachEventHandler updated = (_IICAClientEvents_OnSessionAttachEventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref al, updated, expected);
+					handler = Interlocked.CompareExchange(ref onSessionAttach, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				_IICAClientEvents_OnSessionAttachEventHandler handler = al;
+				_IICAClientEvents_OnSessionAttachEventHandler handler = onSessionAttach;
 				_IICAClientEvents_OnSessionAttachEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnSessionAttachEventHandler updated = (_IICAClientEvents_OnSessionAttachEventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref al, updated, expected);
+					handler = Interlocked.CompareExchange(ref onSessionAttach, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -739,25 +739,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				_IICAClientEvents_OnSessionDetachEventHandler handler = am;
+				_IICAClientEvents_OnSessionDetachEventHandler handler = onSessionDetach;
 				_IICAClientEvents_OnSessionDetachEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnSessionDetachEventHandler updated = (_IICAClientEvents_OnSessionDetachEventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref am, updated, expected);
+					handler = Interlocked.CompareExchange(ref onSessionDetach, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				_IICAClientEvents_OnSessionDetachEventHandler handler = am;
+				_IICAClientEvents_OnSessionDetachEventHandler handler = onSessionDetach;
 				_IICAClientEvents_OnSessionDetachEventHandler expected;
 				do
 				{
 					expected = handler;
 					_IICAClientEvents_OnSessionDetachEventHandler updated = (_IICAClientEvents_OnSessionDetachEventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref am, updated, expected);
+					handler = Interlocked.CompareExchange(ref onSessionDetach, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -767,25 +767,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				EventHandler handler = an;
+				EventHandler handler = onCGPWarn;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref an, updated, expected);
+					handler = Interlocked.CompareExchange(ref onCGPWarn, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				EventHandler handler = an;
+				EventHandler handler = onCGPWarn;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref an, updated, expected);
+					handler = Interlocked.CompareExchange(ref onCGPWarn, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -795,25 +795,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				EventHandler handler = ao;
+				EventHandler handler = onCGPUnwarn;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref ao, updated, expected);
+					handler = Interlocked.CompareExchange(ref onCGPUnwarn, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				EventHandler handler = ao;
+				EventHandler handler = onCGPUnwarn;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref ao, updated, expected);
+					handler = Interlocked.CompareExchange(ref onCGPUnwarn, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
@@ -823,25 +823,25 @@ namespace AxWFICALib
 		{
 			add
 			{
-				EventHandler handler = ap;
+				EventHandler handler = onCGPDisconnect;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Combine(expected, value);
-					handler = Interlocked.CompareExchange(ref ap, updated, expected);
+					handler = Interlocked.CompareExchange(ref onCGPDisconnect, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
 			remove
 			{
-				EventHandler handler = ap;
+				EventHandler handler = onCGPDisconnect;
 				EventHandler expected;
 				do
 				{
 					expected = handler;
 					EventHandler updated = (EventHandler)Delegate.Remove(expected, value);
-					handler = Interlocked.CompareExchange(ref ap, updated, expected);
+					handler = Interlocked.CompareExchange(ref onCGPDisconnect, updated, expected);
 				}
 				while (!ReferenceEquals(handler, expected));
 			}
