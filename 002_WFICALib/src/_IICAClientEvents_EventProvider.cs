@@ -21,12 +21,12 @@ namespace WFICALib
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP;
             // This GUID picks the event interface whose connection point is requested. It must
             // match the interface the sink helper implements, or Advise will reject the sink.
-            System.Guid tmp = new System.Guid(new byte[] { ((byte)(130)), ((byte)(111)), ((byte)(143)), ((byte)(35)), ((byte)(180)), ((byte)(184)), ((byte)(207)), ((byte)(17)), ((byte)(135)), ((byte)(113)), ((byte)(0)), ((byte)(160)), ((byte)(36)), ((byte)(84)), ((byte)(30)), ((byte)(227)) });
+            System.Guid iid = typeof(_IICAClientEvents).GUID;
             // A failure HRESULT from FindConnectionPoint surfaces as an exception through interop.
             // In that case nothing below runs, m_ConnectionPoint stays null, and the next add
             // tries again.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pCP);
+            this.m_ConnectionPoint = pCP;
             // Init builds a new list on every call. Entries from before a full release are gone by
             // then, because the last removal set the list to null.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
