@@ -23,10 +23,10 @@ namespace WFICALib
         {
             int i;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint != null))
                 {
                     for (i = 0; (i < this.m_aEventSinkHelpers.Count); i = (i + 1))
@@ -41,7 +41,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }

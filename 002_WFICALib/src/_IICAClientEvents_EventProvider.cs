@@ -40,13 +40,13 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                // Passing bInit by ref means it turns true only once the monitor is actually held.
+                // Passing lockTaken by ref means it turns true only once the monitor is held.
                 // If Enter fails, the finally block does not call Exit on a lock this thread never
                 // took.
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 // The connection point is looked up lazily, on the first add after construction or
                 // after the last removal.
                 if ((this.m_ConnectionPoint == null))
@@ -74,7 +74,7 @@ namespace WFICALib
             {
                 // Exit runs only when Enter succeeded. The lock is released whether Advise throws
                 // or returns.
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -91,10 +91,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 // A null list means nothing has been added since construction or since the last
                 // full release, so there is nothing to remove.
                 if ((this.m_aEventSinkHelpers != null))
@@ -154,7 +154,7 @@ namespace WFICALib
             {
                 // Releases the monitor only if it was taken, including when Unadvise or
                 // ReleaseComObject throws.
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -169,10 +169,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -188,7 +188,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -204,10 +204,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -241,7 +241,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -256,10 +256,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -273,7 +273,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -289,10 +289,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -324,7 +324,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -339,10 +339,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -356,7 +356,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -372,10 +372,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -407,7 +407,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -421,10 +421,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -438,7 +438,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -454,10 +454,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -489,7 +489,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -503,10 +503,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -520,7 +520,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -536,10 +536,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -571,7 +571,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -586,10 +586,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -603,7 +603,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -619,10 +619,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -654,7 +654,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -669,10 +669,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -686,7 +686,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -702,10 +702,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -737,7 +737,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -751,10 +751,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -768,7 +768,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -784,10 +784,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -819,7 +819,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -834,10 +834,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -851,7 +851,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -867,10 +867,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -902,7 +902,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -917,10 +917,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -934,7 +934,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -950,10 +950,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -985,7 +985,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -999,10 +999,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -1016,7 +1016,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -1032,10 +1032,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -1067,7 +1067,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -1082,10 +1082,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -1099,7 +1099,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -1115,10 +1115,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -1150,7 +1150,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -1164,10 +1164,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -1181,7 +1181,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -1197,10 +1197,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -1232,7 +1232,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -1247,10 +1247,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -1264,7 +1264,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -1280,10 +1280,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -1315,7 +1315,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -1330,10 +1330,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -1347,7 +1347,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -1363,10 +1363,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -1398,7 +1398,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -1413,10 +1413,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -1430,7 +1430,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -1445,10 +1445,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -1480,7 +1480,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -1495,10 +1495,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -1512,7 +1512,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -1528,10 +1528,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -1563,7 +1563,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -1577,10 +1577,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -1594,7 +1594,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -1610,10 +1610,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -1645,7 +1645,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -1660,10 +1660,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -1677,7 +1677,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -1693,10 +1693,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -1728,7 +1728,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -1742,10 +1742,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -1759,7 +1759,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -1775,10 +1775,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -1810,7 +1810,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -1824,10 +1824,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -1841,7 +1841,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -1857,10 +1857,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -1892,7 +1892,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -1906,10 +1906,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -1923,7 +1923,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -1939,10 +1939,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -1974,7 +1974,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -1988,10 +1988,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -2005,7 +2005,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -2021,10 +2021,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -2056,7 +2056,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -2070,10 +2070,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -2087,7 +2087,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -2102,10 +2102,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -2137,7 +2137,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -2152,10 +2152,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -2169,7 +2169,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -2185,10 +2185,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -2220,7 +2220,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -2235,10 +2235,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -2252,7 +2252,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -2268,10 +2268,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -2303,7 +2303,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -2317,10 +2317,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -2334,7 +2334,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -2349,10 +2349,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -2384,7 +2384,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -2398,10 +2398,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -2415,7 +2415,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -2431,10 +2431,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -2466,7 +2466,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -2480,10 +2480,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -2497,7 +2497,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -2513,10 +2513,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -2548,7 +2548,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -2562,10 +2562,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -2579,7 +2579,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -2594,10 +2594,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -2629,7 +2629,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -2643,10 +2643,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -2660,7 +2660,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -2676,10 +2676,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -2711,7 +2711,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -2725,10 +2725,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -2742,7 +2742,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -2757,10 +2757,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -2792,7 +2792,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -2806,10 +2806,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -2823,7 +2823,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -2839,10 +2839,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -2874,7 +2874,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -2889,10 +2889,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -2906,7 +2906,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -2922,10 +2922,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -2957,7 +2957,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -2971,10 +2971,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -2988,7 +2988,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -3004,10 +3004,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -3039,7 +3039,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -3053,10 +3053,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -3070,7 +3070,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -3086,10 +3086,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -3121,7 +3121,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -3135,10 +3135,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -3152,7 +3152,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -3167,10 +3167,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -3202,7 +3202,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -3216,10 +3216,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -3233,7 +3233,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -3249,10 +3249,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -3284,7 +3284,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -3298,10 +3298,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -3315,7 +3315,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -3330,10 +3330,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -3365,7 +3365,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -3379,10 +3379,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -3396,7 +3396,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -3412,10 +3412,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -3447,7 +3447,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -3461,10 +3461,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -3478,7 +3478,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -3494,10 +3494,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -3529,7 +3529,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -3544,10 +3544,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -3561,7 +3561,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -3577,10 +3577,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -3612,7 +3612,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -3626,10 +3626,10 @@ namespace WFICALib
         {
             _IICAClientEvents_SinkHelper tmp;
             int cookie;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                 {
                     this.Init();
@@ -3643,7 +3643,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -3659,10 +3659,10 @@ namespace WFICALib
             int i;
             int cnt;
             _IICAClientEvents_SinkHelper tmp;
-            bool bInit = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInit);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     i = 0;
@@ -3694,7 +3694,7 @@ namespace WFICALib
             }
             finally
             {
-                if (bInit)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
